@@ -9,7 +9,7 @@ public static class Common {
         get { return App.Formatting.RuntimeInfo.IsMonoRuntime; }
     }
 
-    internal static Type MonoRuntimeType {
+    internal static System.Type MonoRuntimeType {
         get { return App.Formatting.RuntimeInfo.MonoType; }
     }
 
@@ -134,14 +134,14 @@ public static class Common {
 namespace App.Formatting {
     internal static class RuntimeInfo {
         internal static readonly bool IsMonoRuntime;
-        internal static readonly Type MonoType;
+        internal static readonly System.Type MonoType;
         internal static readonly string LineSeparator;
         internal static readonly FastFunc<char, string> CharToStringFunc;
         internal static readonly string LambdaSymbol;
         internal static readonly Ref<FastFunc<string, Unit>> DebugPrinter;
 
         static RuntimeInfo () {
-            MonoType = Type.GetType ("Mono.Runtime");
+            MonoType = System.Type.GetType ("Mono.Runtime");
             IsMonoRuntime = MonoType != null;
             LineSeparator = Environment.NewLine;
             CharToStringFunc = new Common.CharToString ();
