@@ -33,7 +33,7 @@ public static class Hog_lexer
         switch (__fslex_tables.Interpret(__fslex_state, lexbuf))
         {
             case 0:
-              return Hog_lexer.lookup(Encoding.ASCII.GetString(lexbuf.Lexeme));
+              return Hog_lexer.lookup(Encoding.UTF8.GetString(lexbuf.Lexeme));
             case 1:
               return Hog_parser.token.get_uniq_COMMA();
             case 2:

@@ -43,7 +43,7 @@ public static class Program
         {
             System.Console.Error.WriteLine(file + ": missing section");
         }
-        catch (IOException e)
+        catch (System.Exception e) when (e is IOException || e is System.UnauthorizedAccessException)
         {
             System.Console.Error.WriteLine(e.Message);
         }

@@ -68,6 +68,24 @@ public class HogTests
     }
 
     [Fact]
+    public void Names_outside_ascii_keep_their_text()
+    {
+        var (code, output, error) = TestSupport.Run(
+            "name { λ } validator { none } terminals { α : o; β : o; } nonterminals { S : o; } rules { S = β; }", "FILE");
+        Assert.Equal(0, code);
+        Assert.Contains("name: λ\n", output);
+        Assert.Contains("terminals: α : o; β : o\n", output);
+    }
+
+    [Fact]
+    public void A_path_that_is_no_readable_file_is_an_error_line()
+    {
+        var (code, output, error) = TestSupport.Run("", System.IO.Path.GetTempPath());
+        Assert.Equal(1, code);
+        Assert.NotEqual("", error);
+    }
+
+    [Fact]
     public void A_missing_section_is_refused()
     {
         Assert.Throws<Parsing.MissingSectionException>(() => TestSupport.ParseHog(
