@@ -1,6 +1,6 @@
 using Microsoft.FSharp.Core;
 
-namespace ab.af.ae.FSharp.Compatibility
+namespace Microsoft.FSharp.Compatibility
 {
     internal static class Arg
     {
