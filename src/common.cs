@@ -1,7 +1,4 @@
 using System;
-using System.Collections.Generic;
-using System.Windows.Forms;
-using System.Xml;
 using Microsoft.FSharp.Core;
 
 public static class Common {

@@ -12,7 +12,3 @@ namespace util
         }
     }
 }
-
-namespace Compgraph
-{
-}

@@ -1,6 +1,3 @@
-using System;
-using System.Runtime.CompilerServices;
-
 namespace App.Formatting {
 	internal static class Limits {
 		internal static nint _init;
