@@ -8,7 +8,7 @@ public static partial class Hog_parser
     {
         get
         {
-            return constants.cam;
+            return constants.ParsedValidator;
         }
     }
 
@@ -17,7 +17,7 @@ public static partial class Hog_parser
     {
         get
         {
-            return constants.can;
+            return constants.ParsedNonterminals;
         }
     }
 
@@ -26,7 +26,7 @@ public static partial class Hog_parser
     {
         get
         {
-            return constants.cao;
+            return constants.ParsedTerminals;
         }
     }
 
@@ -35,7 +35,7 @@ public static partial class Hog_parser
     {
         get
         {
-            return constants.cap;
+            return constants.ParsedRules;
         }
     }
 
@@ -44,7 +44,7 @@ public static partial class Hog_parser
     {
         get
         {
-            return constants.caq;
+            return constants.ParsedName;
         }
     }
 
@@ -53,7 +53,7 @@ public static partial class Hog_parser
     {
         get
         {
-            return constants.car;
+            return constants.SectionNamePresent;
         }
     }
 
@@ -62,7 +62,7 @@ public static partial class Hog_parser
     {
         get
         {
-            return constants.cas;
+            return constants.SectionNonterminalsPresent;
         }
     }
 
@@ -71,7 +71,7 @@ public static partial class Hog_parser
     {
         get
         {
-            return constants.cat;
+            return constants.SectionValidatorPresent;
         }
     }
 
@@ -80,7 +80,7 @@ public static partial class Hog_parser
     {
         get
         {
-            return constants.cau;
+            return constants.SectionTerminalsPresent;
         }
     }
 
@@ -89,7 +89,7 @@ public static partial class Hog_parser
     {
         get
         {
-            return constants.cav;
+            return constants.SectionRulesPresent;
         }
     }
 }

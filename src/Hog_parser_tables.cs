@@ -539,7 +539,7 @@ public static partial class Hog_parser
     {
         get
         {
-            return constants.caw;
+            return constants.Gotos;
         }
     }
 
@@ -548,7 +548,7 @@ public static partial class Hog_parser
     {
         get
         {
-            return constants.cax;
+            return constants.SparseGotoTableRowOffsets;
         }
     }
 
@@ -557,7 +557,7 @@ public static partial class Hog_parser
     {
         get
         {
-            return constants.cay;
+            return constants.StateToProdIdxsTableElements;
         }
     }
 
@@ -566,7 +566,7 @@ public static partial class Hog_parser
     {
         get
         {
-            return constants.caz;
+            return constants.StateToProdIdxsTableRowOffsets;
         }
     }
 
@@ -575,7 +575,7 @@ public static partial class Hog_parser
     {
         get
         {
-            return constants.cba;
+            return constants.ActionTableElements;
         }
     }
 
@@ -584,7 +584,7 @@ public static partial class Hog_parser
     {
         get
         {
-            return constants.cbb;
+            return constants.ActionTableRowOffsets;
         }
     }
 
@@ -593,7 +593,7 @@ public static partial class Hog_parser
     {
         get
         {
-            return constants.cbc;
+            return constants.ReductionSymbolCounts;
         }
     }
 
@@ -602,7 +602,7 @@ public static partial class Hog_parser
     {
         get
         {
-            return constants.cbd;
+            return constants.ProductionToNonTerminalTable;
         }
     }
 
@@ -611,7 +611,7 @@ public static partial class Hog_parser
     {
         get
         {
-            return constants.cbe;
+            return constants.ImmediateActions;
         }
     }
 }

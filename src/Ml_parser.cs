@@ -322,7 +322,7 @@ public static class Ml_parser
   {
     get
     {
-      return StateTables.TransitionTable;
+      return StateTables.Gotos;
     }
   }
 
@@ -331,7 +331,7 @@ public static class Ml_parser
   {
     get
     {
-      return StateTables.StateOffsets;
+      return StateTables.SparseGotoTableRowOffsets;
     }
   }
 
@@ -340,7 +340,7 @@ public static class Ml_parser
   {
     get
     {
-      return StateTables.EntryCodes;
+      return StateTables.StateToProdIdxsTableElements;
     }
   }
 
@@ -349,7 +349,7 @@ public static class Ml_parser
   {
     get
     {
-      return StateTables.RowStarts;
+      return StateTables.StateToProdIdxsTableRowOffsets;
     }
   }
 
@@ -358,7 +358,7 @@ public static class Ml_parser
   {
     get
     {
-      return StateTables.ActionTable;
+      return StateTables.ActionTableElements;
     }
   }
 
@@ -367,7 +367,7 @@ public static class Ml_parser
   {
     get
     {
-      return StateTables.RuleOffsets;
+      return StateTables.ActionTableRowOffsets;
     }
   }
 
@@ -376,7 +376,7 @@ public static class Ml_parser
   {
     get
     {
-      return StateTables.RuleLengths;
+      return StateTables.ReductionSymbolCounts;
     }
   }
 
@@ -385,7 +385,7 @@ public static class Ml_parser
   {
     get
     {
-      return StateTables.GroupIndex;
+      return StateTables.ProductionToNonTerminalTable;
     }
   }
 
@@ -394,7 +394,7 @@ public static class Ml_parser
   {
     get
     {
-      return StateTables.ActionCodes;
+      return StateTables.ImmediateActions;
     }
   }
 

@@ -5,8 +5,7 @@ namespace App.Formatting
     {
         internal static int _init;
 
-        // gotos
-        internal static readonly ushort[] TransitionTable = new ushort[] {
+        internal static readonly ushort[] Gotos = new ushort[] {
             0, 65535, 1, 65535, 0, 1, 2, 65535, 0, 2, 9, 10, 3, 65535, 7, 8, 12, 13, 16, 15,
             1, 65535, 3, 4, 11, 65535, 3, 17, 27, 32, 28, 29, 30, 31, 40, 33, 49, 34, 50, 35,
             54, 36, 55, 37, 65, 38, 70, 39, 11, 65535, 3, 18, 27, 18, 28, 18, 30, 18, 40, 18,
@@ -26,13 +25,11 @@ namespace App.Formatting
             58, 60, 65, 26, 70, 26
         };
 
-        // sparseGotoTableRowOffsets
-        internal static readonly ushort[] StateOffsets = new ushort[] {
+        internal static readonly ushort[] SparseGotoTableRowOffsets = new ushort[] {
             0, 1, 3, 6, 10, 12, 24, 36, 48, 62, 76, 88, 91, 93, 105, 119, 131, 143, 149
         };
 
-        // stateToProdIdxsTableElements
-        internal static readonly ushort[] EntryCodes = new ushort[] {
+        internal static readonly ushort[] StateToProdIdxsTableElements = new ushort[] {
             1, 0, 1, 0, 1, 1, 1, 1, 1, 1, 1, 1, 2, 3, 4, 2, 3, 4, 3, 3,
             4, 7, 1, 4, 1, 4, 1, 5, 1, 6, 2, 6, 7, 1, 6, 2, 7, 7, 1, 7,
             2, 8, 18, 1, 9, 1, 10, 1, 11, 2, 12, 36, 1, 13, 2, 13, 17, 2, 14, 30,
@@ -44,16 +41,14 @@ namespace App.Formatting
             1, 35, 1, 37, 1, 37, 1, 37, 2, 38, 39, 1, 39, 1, 40
         };
 
-        // stateToProdIdxsTableRowOffsets
-        internal static readonly ushort[] RowStarts = new ushort[] {
+        internal static readonly ushort[] StateToProdIdxsTableRowOffsets = new ushort[] {
             0, 2, 4, 6, 8, 10, 12, 15, 18, 22, 24, 26, 28, 30, 33, 35, 38, 40, 43, 45,
             47, 49, 52, 54, 57, 60, 63, 66, 68, 70, 73, 75, 78, 80, 83, 87, 90, 93, 96, 99,
             102, 104, 106, 108, 110, 113, 115, 117, 119, 122, 125, 127, 129, 131, 133, 135, 137, 140, 142, 144,
             146, 148, 150, 152, 154, 156, 158, 160, 162, 164, 166, 168, 171, 173
         };
 
-        // actionTableElements
-        internal static readonly ushort[] ActionTable = new ushort[] {
+        internal static readonly ushort[] ActionTableElements = new ushort[] {
             1, 16386, 28, 6, 0, 49152, 1, 32768, 21, 3, 10, 32768, 5, 63, 6, 64, 7, 41, 8, 42,
             10, 27, 17, 68, 18, 44, 23, 65, 27, 43, 28, 73, 1, 32768, 26, 5, 0, 16385, 1, 32768,
             3, 7, 2, 32768, 23, 12, 28, 11, 2, 16387, 1, 9, 15, 16, 1, 16386, 28, 6, 0, 16388,
@@ -84,30 +79,26 @@ namespace App.Formatting
             28, 71, 0, 16423, 0, 16424
         };
 
-        // actionTableRowOffsets
-        internal static readonly ushort[] RuleOffsets = new ushort[] {
+        internal static readonly ushort[] ActionTableRowOffsets = new ushort[] {
             0, 2, 3, 5, 16, 18, 19, 21, 24, 27, 29, 30, 31, 34, 37, 38, 40, 43, 45, 46,
             47, 48, 57, 58, 60, 69, 78, 87, 98, 109, 112, 123, 125, 127, 129, 133, 135, 138, 140, 143,
             145, 156, 157, 158, 159, 162, 163, 165, 166, 168, 179, 190, 192, 193, 195, 206, 217, 226, 227, 235,
             236, 237, 238, 239, 240, 241, 252, 253, 254, 256, 258, 269, 271, 272
         };
 
-        // reductionSymbolCounts
-        internal static readonly ushort[] RuleLengths = new ushort[] {
+        internal static readonly ushort[] ReductionSymbolCounts = new ushort[] {
             1, 4, 0, 3, 5, 1, 3, 3, 1, 1, 1, 1, 1, 1, 1, 1, 1, 6, 3, 1,
             1, 1, 2, 3, 5, 5, 5, 2, 3, 1, 1, 1, 1, 1, 3, 1, 1, 4, 1, 2,
             1
         };
 
-        // productionToNonTerminalTable
-        internal static readonly ushort[] GroupIndex = new ushort[] {
+        internal static readonly ushort[] ProductionToNonTerminalTable = new ushort[] {
             0, 1, 2, 2, 2, 3, 3, 3, 4, 5, 5, 5, 5, 5, 5, 5, 5, 6, 7, 8,
             8, 9, 10, 10, 11, 11, 12, 13, 13, 14, 14, 14, 14, 14, 14, 15, 15, 16, 17, 17,
             18
         };
 
-        // immediateActions
-        internal static readonly ushort[] ActionCodes = new ushort[] {
+        internal static readonly ushort[] ImmediateActions = new ushort[] {
             65535, 49152, 65535, 65535, 65535, 16385, 65535, 65535, 65535, 65535, 16388, 16389, 65535, 65535, 16390, 65535, 65535, 65535, 16393, 16394,
             16395, 65535, 16397, 65535, 65535, 65535, 65535, 65535, 65535, 65535, 65535, 65535, 65535, 65535, 65535, 65535, 65535, 65535, 65535, 65535,
             65535, 16403, 16404, 16405, 65535, 16406, 65535, 16407, 65535, 65535, 65535, 65535, 16409, 65535, 65535, 65535, 65535, 16411, 65535, 16412,

@@ -7,19 +7,18 @@ namespace App.Formatting
     // (generated from ../shared/grammar/hog_parser.fsy).
     internal static class constants
     {
-        internal static readonly Ref<Hog_parser.validators> cam = new Ref<Hog_parser.validators>(Hog_parser.validators.Universal);
-        internal static readonly Ref<List<Tuple<string, Type.typ>>> can = new Ref<List<Tuple<string, Type.typ>>>(List<Tuple<string, Type.typ>>.Empty);
-        internal static readonly Ref<List<Tuple<string, Type.typ>>> cao = new Ref<List<Tuple<string, Type.typ>>>(List<Tuple<string, Type.typ>>.Empty);
-        internal static readonly Ref<List<Tuple<string, List<string>, Hog.appterm>>> cap = new Ref<List<Tuple<string, List<string>, Hog.appterm>>>(List<Tuple<string, List<string>, Hog.appterm>>.Empty);
-        internal static readonly Ref<string> caq = new Ref<string>("");
-        internal static readonly Ref<bool> car = new Ref<bool>(false);
-        internal static readonly Ref<bool> cas = new Ref<bool>(false);
-        internal static readonly Ref<bool> cat = new Ref<bool>(false);
-        internal static readonly Ref<bool> cau = new Ref<bool>(false);
-        internal static readonly Ref<bool> cav = new Ref<bool>(false);
+        internal static readonly Ref<Hog_parser.validators> ParsedValidator = new Ref<Hog_parser.validators>(Hog_parser.validators.Universal);
+        internal static readonly Ref<List<Tuple<string, Type.typ>>> ParsedNonterminals = new Ref<List<Tuple<string, Type.typ>>>(List<Tuple<string, Type.typ>>.Empty);
+        internal static readonly Ref<List<Tuple<string, Type.typ>>> ParsedTerminals = new Ref<List<Tuple<string, Type.typ>>>(List<Tuple<string, Type.typ>>.Empty);
+        internal static readonly Ref<List<Tuple<string, List<string>, Hog.appterm>>> ParsedRules = new Ref<List<Tuple<string, List<string>, Hog.appterm>>>(List<Tuple<string, List<string>, Hog.appterm>>.Empty);
+        internal static readonly Ref<string> ParsedName = new Ref<string>("");
+        internal static readonly Ref<bool> SectionNamePresent = new Ref<bool>(false);
+        internal static readonly Ref<bool> SectionNonterminalsPresent = new Ref<bool>(false);
+        internal static readonly Ref<bool> SectionValidatorPresent = new Ref<bool>(false);
+        internal static readonly Ref<bool> SectionTerminalsPresent = new Ref<bool>(false);
+        internal static readonly Ref<bool> SectionRulesPresent = new Ref<bool>(false);
 
-        // gotos
-        internal static readonly ushort[] caw = new ushort[] {
+        internal static readonly ushort[] Gotos = new ushort[] {
             0, 65535, 1, 65535, 0, 1, 2, 65535, 0, 2, 4, 5, 2, 65535, 0, 4, 4, 4, 2, 65535,
             0, 6, 4, 6, 1, 65535, 12, 13, 2, 65535, 0, 7, 4, 7, 1, 65535, 17, 18, 2, 65535,
             0, 8, 4, 8, 3, 65535, 24, 25, 30, 31, 39, 40, 3, 65535, 28, 29, 33, 34, 37, 36,
@@ -29,14 +28,12 @@ namespace App.Formatting
             49, 50, 63, 64, 2, 65535, 49, 63, 63, 63
         };
 
-        // sparseGotoTableRowOffsets
-        internal static readonly ushort[] cax = new ushort[] {
+        internal static readonly ushort[] SparseGotoTableRowOffsets = new ushort[] {
             0, 1, 3, 6, 9, 12, 14, 17, 19, 22, 26, 30, 33, 36, 39, 42, 44, 51, 54, 59,
             62
         };
 
-        // stateToProdIdxsTableElements
-        internal static readonly ushort[] cay = new ushort[] {
+        internal static readonly ushort[] StateToProdIdxsTableElements = new ushort[] {
             1, 0, 1, 0, 1, 1, 1, 1, 1, 3, 1, 3, 1, 4, 1, 5, 1, 6, 1, 7,
             1, 8, 1, 9, 1, 9, 1, 9, 1, 9, 1, 10, 1, 11, 1, 11, 1, 11, 1, 11,
             1, 12, 1, 13, 1, 14, 1, 15, 1, 15, 1, 15, 1, 15, 1, 17, 1, 17, 2, 17,
@@ -46,16 +43,14 @@ namespace App.Formatting
             29, 2, 30, 31, 1, 30, 1, 31, 1, 31, 1, 32, 1, 34, 1, 34, 1, 35
         };
 
-        // stateToProdIdxsTableRowOffsets
-        internal static readonly ushort[] caz = new ushort[] {
+        internal static readonly ushort[] StateToProdIdxsTableRowOffsets = new ushort[] {
             0, 2, 4, 6, 8, 10, 12, 14, 16, 18, 20, 22, 24, 26, 28, 30, 32, 34, 36, 38,
             40, 42, 44, 46, 48, 50, 52, 54, 56, 58, 61, 63, 65, 67, 69, 72, 74, 77, 79, 81,
             83, 85, 87, 89, 91, 93, 95, 97, 99, 101, 103, 105, 107, 109, 112, 115, 117, 119, 121, 124,
             126, 128, 130, 132, 134, 136
         };
 
-        // actionTableElements
-        internal static readonly ushort[] cba = new ushort[] {
+        internal static readonly ushort[] ActionTableElements = new ushort[] {
             5, 16386, 4, 11, 5, 16, 6, 23, 7, 38, 8, 42, 0, 49152, 1, 32768, 19, 3, 0, 16385,
             5, 16386, 4, 11, 5, 16, 6, 23, 7, 38, 8, 42, 0, 16387, 0, 16388, 0, 16389, 0, 16390,
             0, 16391, 0, 16392, 1, 32768, 12, 12, 1, 32768, 0, 15, 1, 32768, 13, 14, 0, 16393, 0, 16394,
@@ -71,28 +66,24 @@ namespace App.Formatting
             0, 65, 0, 16418, 0, 16419
         };
 
-        // actionTableRowOffsets
-        internal static readonly ushort[] cbb = new ushort[] {
+        internal static readonly ushort[] ActionTableRowOffsets = new ushort[] {
             0, 6, 7, 9, 10, 16, 17, 18, 19, 20, 21, 22, 24, 26, 28, 29, 30, 32, 36, 38,
             39, 40, 41, 42, 44, 46, 48, 49, 51, 54, 57, 59, 60, 61, 64, 67, 68, 70, 73, 75,
             77, 79, 80, 82, 84, 86, 87, 89, 91, 92, 94, 96, 98, 99, 102, 105, 106, 109, 110, 114,
             115, 117, 118, 119, 121, 122
         };
 
-        // reductionSymbolCounts
-        internal static readonly ushort[] cbc = new ushort[] {
+        internal static readonly ushort[] ReductionSymbolCounts = new ushort[] {
             1, 2, 0, 2, 1, 1, 1, 1, 1, 4, 1, 4, 1, 1, 1, 4, 0, 5, 1, 3,
             3, 4, 4, 0, 3, 4, 1, 1, 1, 2, 2, 3, 1, 0, 2, 1
         };
 
-        // productionToNonTerminalTable
-        internal static readonly ushort[] cbd = new ushort[] {
+        internal static readonly ushort[] ProductionToNonTerminalTable = new ushort[] {
             0, 1, 2, 2, 3, 3, 3, 3, 3, 4, 5, 6, 7, 7, 7, 8, 9, 9, 10, 10,
             10, 11, 12, 13, 13, 14, 15, 15, 16, 17, 17, 18, 18, 19, 19, 20
         };
 
-        // immediateActions
-        internal static readonly ushort[] cbe = new ushort[] {
+        internal static readonly ushort[] ImmediateActions = new ushort[] {
             65535, 49152, 65535, 16385, 65535, 16387, 16388, 16389, 16390, 16391, 16392, 65535, 65535, 65535, 16393, 16394, 65535, 65535, 65535, 16395,
             16396, 16397, 16398, 65535, 65535, 65535, 16399, 65535, 65535, 65535, 65535, 16401, 16402, 65535, 65535, 16403, 65535, 65535, 65535, 65535,
             65535, 16405, 65535, 65535, 65535, 16406, 65535, 65535, 16408, 65535, 65535, 65535, 16409, 65535, 65535, 16412, 65535, 16413, 65535, 16414,
