@@ -3,7 +3,7 @@ using System.Text;
 
 #nullable disable
 
-// The lexer of .hog specifications, on the tables of ../shared/grammar/hog_lexer.fsl.
+// The lexer of .hog specifications, on the fslex tables in App.Formatting.HogLexerData.
 public static class Hog_lexer
 {
     public static Microsoft.FSharp.Collections.HashMultiMap<string, Hog_parser.token> kwtable

@@ -1,7 +1,7 @@
 // Stand-in for the F# 1.9 power pack's lexing engine (Microsoft.FSharp.Text.Lexing) that
 // this decompiled code was compiled against, which no registry serves. Written from its
 // callers: only the members that the program calls. AsciiTables.Interpret runs the fslex
-// DFA tables as ../shared/TABLES.md describes them.
+// DFA tables.
 using System;
 using Microsoft.FSharp.Core;
 

@@ -1,7 +1,7 @@
 // Stand-in for the F# 1.9 power pack's parsing engine (Microsoft.FSharp.Text.Parsing) that
 // this decompiled code was compiled against, which no registry serves. Written from its
 // callers: only the members that the program calls. Tables<T>.Interpret drives the fsyacc
-// LR tables as ../shared/TABLES.md describes them.
+// LR tables.
 using System;
 using System.Collections.Generic;
 using Microsoft.FSharp.Core;

@@ -3,8 +3,7 @@ using Microsoft.FSharp.Text.Lexing;
 
 namespace App.Formatting
 {
-    // The fslex tables of Hog_lexer (generated from ../shared/grammar/hog_lexer.fsl) and its
-    // keyword table.
+    // The fslex tables of Hog_lexer and its keyword table.
     internal static class HogLexerData
     {
         internal static readonly ushort[][] Transitions = new ushort[][] {

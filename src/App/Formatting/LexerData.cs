@@ -4,8 +4,7 @@ using Microsoft.FSharp.Text.Lexing;
 
 namespace App.Formatting
 {
-    // The fslex tables of Ml_lexer (generated from ../shared/grammar/ml_lexer.fsl) and its
-    // keyword table.
+    // The fslex tables of Ml_lexer and its keyword table.
     internal static class LexerData
     {
         internal static readonly ushort[][] Transitions = new ushort[][] {

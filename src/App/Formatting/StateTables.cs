@@ -1,6 +1,6 @@
 namespace App.Formatting
 {
-    // The fsyacc tables of Ml_parser (generated from ../shared/grammar/ml_parser.fsy).
+    // The fsyacc tables of Ml_parser.
     internal static class StateTables
     {
         internal static int _init;

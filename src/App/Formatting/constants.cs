@@ -3,8 +3,7 @@ using Microsoft.FSharp.Core;
 
 namespace App.Formatting
 {
-    // The values of Hog_parser: what the parser has read so far, and its fsyacc tables
-    // (generated from ../shared/grammar/hog_parser.fsy).
+    // The values of Hog_parser: what the parser has read so far, and its fsyacc tables.
     internal static class constants
     {
         internal static readonly Ref<Hog_parser.validators> ParsedValidator = new Ref<Hog_parser.validators>(Hog_parser.validators.Universal);
