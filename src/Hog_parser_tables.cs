@@ -7,97 +7,97 @@ public static partial class Hog_parser
     {
         switch (t.Tag)
         {
-            case 1:
+            case Hog_parser.token.tag_NONE:
                 {
                     return 1;
                 }
 
-            case 2:
+            case Hog_parser.token.tag_DEMIRANDA:
                 {
                     return 2;
                 }
 
-            case 3:
+            case Hog_parser.token.tag_REVERSE_DEMIRANDA:
                 {
                     return 3;
                 }
 
-            case 4:
+            case Hog_parser.token.tag_SEC_NAME:
                 {
                     return 4;
                 }
 
-            case 5:
+            case Hog_parser.token.tag_SEC_VALIDATOR:
                 {
                     return 5;
                 }
 
-            case 6:
+            case Hog_parser.token.tag_SEC_TERMINALS:
                 {
                     return 6;
                 }
 
-            case 7:
+            case Hog_parser.token.tag_SEC_NONTERMINALS:
                 {
                     return 7;
                 }
 
-            case 8:
+            case Hog_parser.token.tag_SEC_RULES:
                 {
                     return 8;
                 }
 
-            case 9:
+            case Hog_parser.token.tag_COMMA:
                 {
                     return 9;
                 }
 
-            case 10:
+            case Hog_parser.token.tag_COLON:
                 {
                     return 10;
                 }
 
-            case 11:
+            case Hog_parser.token.tag_SEMICOLON:
                 {
                     return 11;
                 }
 
-            case 12:
+            case Hog_parser.token.tag_LCB:
                 {
                     return 12;
                 }
 
-            case 13:
+            case Hog_parser.token.tag_RCB:
                 {
                     return 13;
                 }
 
-            case 14:
+            case Hog_parser.token.tag_LP:
                 {
                     return 14;
                 }
 
-            case 15:
+            case Hog_parser.token.tag_RP:
                 {
                     return 15;
                 }
 
-            case 16:
+            case Hog_parser.token.tag_EQUAL:
                 {
                     return 16;
                 }
 
-            case 17:
+            case Hog_parser.token.tag_ARROW:
                 {
                     return 17;
                 }
 
-            case 18:
+            case Hog_parser.token.tag_BADTOK:
                 {
                     return 18;
                 }
 
-            case 19:
+            case Hog_parser.token.tag_EOF:
                 {
                     return 19;
                 }
@@ -433,97 +433,97 @@ public static partial class Hog_parser
     {
         switch (t.Tag)
         {
-            case 1:
+            case Hog_parser.token.tag_NONE:
                 {
                     return "NONE";
                 }
 
-            case 2:
+            case Hog_parser.token.tag_DEMIRANDA:
                 {
                     return "DEMIRANDA";
                 }
 
-            case 3:
+            case Hog_parser.token.tag_REVERSE_DEMIRANDA:
                 {
                     return "REVERSE_DEMIRANDA";
                 }
 
-            case 4:
+            case Hog_parser.token.tag_SEC_NAME:
                 {
                     return "SEC_NAME";
                 }
 
-            case 5:
+            case Hog_parser.token.tag_SEC_VALIDATOR:
                 {
                     return "SEC_VALIDATOR";
                 }
 
-            case 6:
+            case Hog_parser.token.tag_SEC_TERMINALS:
                 {
                     return "SEC_TERMINALS";
                 }
 
-            case 7:
+            case Hog_parser.token.tag_SEC_NONTERMINALS:
                 {
                     return "SEC_NONTERMINALS";
                 }
 
-            case 8:
+            case Hog_parser.token.tag_SEC_RULES:
                 {
                     return "SEC_RULES";
                 }
 
-            case 9:
+            case Hog_parser.token.tag_COMMA:
                 {
                     return "COMMA";
                 }
 
-            case 10:
+            case Hog_parser.token.tag_COLON:
                 {
                     return "COLON";
                 }
 
-            case 11:
+            case Hog_parser.token.tag_SEMICOLON:
                 {
                     return "SEMICOLON";
                 }
 
-            case 12:
+            case Hog_parser.token.tag_LCB:
                 {
                     return "LCB";
                 }
 
-            case 13:
+            case Hog_parser.token.tag_RCB:
                 {
                     return "RCB";
                 }
 
-            case 14:
+            case Hog_parser.token.tag_LP:
                 {
                     return "LP";
                 }
 
-            case 15:
+            case Hog_parser.token.tag_RP:
                 {
                     return "RP";
                 }
 
-            case 16:
+            case Hog_parser.token.tag_EQUAL:
                 {
                     return "EQUAL";
                 }
 
-            case 17:
+            case Hog_parser.token.tag_ARROW:
                 {
                     return "ARROW";
                 }
 
-            case 18:
+            case Hog_parser.token.tag_BADTOK:
                 {
                     return "BADTOK";
                 }
 
-            case 19:
+            case Hog_parser.token.tag_EOF:
                 {
                     return "EOF";
                 }

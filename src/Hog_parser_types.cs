@@ -74,7 +74,7 @@ public static partial class Hog_parser
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public bool IsNONTERM__starthog_specification()
         {
-            return this.tag == 0;
+            return this.tag == Hog_parser.nonTerminalId.tag_NONTERM__starthog_specification;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -98,7 +98,7 @@ public static partial class Hog_parser
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public bool IsNONTERM_hog_specification()
         {
-            return this.tag == 1;
+            return this.tag == Hog_parser.nonTerminalId.tag_NONTERM_hog_specification;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -122,7 +122,7 @@ public static partial class Hog_parser
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public bool IsNONTERM_sectionlist()
         {
-            return this.tag == 2;
+            return this.tag == Hog_parser.nonTerminalId.tag_NONTERM_sectionlist;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -146,7 +146,7 @@ public static partial class Hog_parser
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public bool IsNONTERM_section()
         {
-            return this.tag == 3;
+            return this.tag == Hog_parser.nonTerminalId.tag_NONTERM_section;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -170,7 +170,7 @@ public static partial class Hog_parser
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public bool IsNONTERM_sec_name()
         {
-            return this.tag == 4;
+            return this.tag == Hog_parser.nonTerminalId.tag_NONTERM_sec_name;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -194,7 +194,7 @@ public static partial class Hog_parser
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public bool IsNONTERM_sec_name_content()
         {
-            return this.tag == 5;
+            return this.tag == Hog_parser.nonTerminalId.tag_NONTERM_sec_name_content;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -218,7 +218,7 @@ public static partial class Hog_parser
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public bool IsNONTERM_sec_validator()
         {
-            return this.tag == 6;
+            return this.tag == Hog_parser.nonTerminalId.tag_NONTERM_sec_validator;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -242,7 +242,7 @@ public static partial class Hog_parser
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public bool IsNONTERM_sec_validator_content()
         {
-            return this.tag == 7;
+            return this.tag == Hog_parser.nonTerminalId.tag_NONTERM_sec_validator_content;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -266,7 +266,7 @@ public static partial class Hog_parser
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public bool IsNONTERM_sec_terminals()
         {
-            return this.tag == 8;
+            return this.tag == Hog_parser.nonTerminalId.tag_NONTERM_sec_terminals;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -290,7 +290,7 @@ public static partial class Hog_parser
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public bool IsNONTERM_terminal_list()
         {
-            return this.tag == 9;
+            return this.tag == Hog_parser.nonTerminalId.tag_NONTERM_terminal_list;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -858,7 +858,7 @@ public static partial class Hog_parser
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public bool IsTOKEN_ATOM()
         {
-            return this.tag == 0;
+            return this.tag == Hog_parser.tokenId.tag_TOKEN_ATOM;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -882,7 +882,7 @@ public static partial class Hog_parser
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public bool IsTOKEN_NONE()
         {
-            return this.tag == 1;
+            return this.tag == Hog_parser.tokenId.tag_TOKEN_NONE;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -906,7 +906,7 @@ public static partial class Hog_parser
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public bool IsTOKEN_DEMIRANDA()
         {
-            return this.tag == 2;
+            return this.tag == Hog_parser.tokenId.tag_TOKEN_DEMIRANDA;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -930,7 +930,7 @@ public static partial class Hog_parser
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public bool IsTOKEN_REVERSE_DEMIRANDA()
         {
-            return this.tag == 3;
+            return this.tag == Hog_parser.tokenId.tag_TOKEN_REVERSE_DEMIRANDA;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -954,7 +954,7 @@ public static partial class Hog_parser
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public bool IsTOKEN_SEC_NAME()
         {
-            return this.tag == 4;
+            return this.tag == Hog_parser.tokenId.tag_TOKEN_SEC_NAME;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -978,7 +978,7 @@ public static partial class Hog_parser
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public bool IsTOKEN_SEC_VALIDATOR()
         {
-            return this.tag == 5;
+            return this.tag == Hog_parser.tokenId.tag_TOKEN_SEC_VALIDATOR;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1002,7 +1002,7 @@ public static partial class Hog_parser
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public bool IsTOKEN_SEC_TERMINALS()
         {
-            return this.tag == 6;
+            return this.tag == Hog_parser.tokenId.tag_TOKEN_SEC_TERMINALS;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1026,7 +1026,7 @@ public static partial class Hog_parser
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public bool IsTOKEN_SEC_NONTERMINALS()
         {
-            return this.tag == 7;
+            return this.tag == Hog_parser.tokenId.tag_TOKEN_SEC_NONTERMINALS;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1050,7 +1050,7 @@ public static partial class Hog_parser
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public bool IsTOKEN_SEC_RULES()
         {
-            return this.tag == 8;
+            return this.tag == Hog_parser.tokenId.tag_TOKEN_SEC_RULES;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1074,7 +1074,7 @@ public static partial class Hog_parser
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public bool IsTOKEN_COMMA()
         {
-            return this.tag == 9;
+            return this.tag == Hog_parser.tokenId.tag_TOKEN_COMMA;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1702,7 +1702,7 @@ public static partial class Hog_parser
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public bool IsNONE()
         {
-            return this.tag == 1;
+            return this.tag == Hog_parser.token.tag_NONE;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1726,7 +1726,7 @@ public static partial class Hog_parser
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public bool IsDEMIRANDA()
         {
-            return this.tag == 2;
+            return this.tag == Hog_parser.token.tag_DEMIRANDA;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1750,7 +1750,7 @@ public static partial class Hog_parser
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public bool IsREVERSE_DEMIRANDA()
         {
-            return this.tag == 3;
+            return this.tag == Hog_parser.token.tag_REVERSE_DEMIRANDA;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1774,7 +1774,7 @@ public static partial class Hog_parser
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public bool IsSEC_NAME()
         {
-            return this.tag == 4;
+            return this.tag == Hog_parser.token.tag_SEC_NAME;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1798,7 +1798,7 @@ public static partial class Hog_parser
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public bool IsSEC_VALIDATOR()
         {
-            return this.tag == 5;
+            return this.tag == Hog_parser.token.tag_SEC_VALIDATOR;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1822,7 +1822,7 @@ public static partial class Hog_parser
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public bool IsSEC_TERMINALS()
         {
-            return this.tag == 6;
+            return this.tag == Hog_parser.token.tag_SEC_TERMINALS;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1846,7 +1846,7 @@ public static partial class Hog_parser
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public bool IsSEC_NONTERMINALS()
         {
-            return this.tag == 7;
+            return this.tag == Hog_parser.token.tag_SEC_NONTERMINALS;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1870,7 +1870,7 @@ public static partial class Hog_parser
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public bool IsSEC_RULES()
         {
-            return this.tag == 8;
+            return this.tag == Hog_parser.token.tag_SEC_RULES;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1894,7 +1894,7 @@ public static partial class Hog_parser
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public bool IsCOMMA()
         {
-            return this.tag == 9;
+            return this.tag == Hog_parser.token.tag_COMMA;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2321,7 +2321,7 @@ public static partial class Hog_parser
                     int c2 = obj.tag;
                     if (c1 == c2)
                     {
-                        if (this.tag == 0)
+                        if (this.tag == Hog_parser.token.tag_ATOM)
                         {
                             return string.CompareOrdinal(((global::Hog_parser.token._ATOM)(this))._ATOM1, ((global::Hog_parser.token._ATOM)(obj))._ATOM1);
                         }
@@ -2361,7 +2361,7 @@ public static partial class Hog_parser
                     int c2 = obj.tag;
                     if (c1 == c2)
                     {
-                        if (this.tag == 0)
+                        if (this.tag == Hog_parser.token.tag_ATOM)
                         {
                             return string.Equals(((global::Hog_parser.token._ATOM)(this))._ATOM1, ((global::Hog_parser.token._ATOM)(obj))._ATOM1);
                         }

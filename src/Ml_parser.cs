@@ -223,91 +223,91 @@ public static class Ml_parser
   {
     string result;
     switch (t.tag) {
-      case 0:
+      case Ml_parser.token.tag_ANYINT:
         result = "ANYINT";
         break;
-      case 1:
+      case Ml_parser.token.tag_COMMA:
         result = "COMMA";
         break;
-      case 2:
+      case Ml_parser.token.tag_SEMISEMI:
         result = "SEMISEMI";
         break;
-      case 3:
+      case Ml_parser.token.tag_COLON:
         result = "COLON";
         break;
-      case 4:
+      case Ml_parser.token.tag_SEMICOLON:
         result = "SEMICOLON";
         break;
-      case 5:
+      case Ml_parser.token.tag_SUCC:
         result = "SUCC";
         break;
-      case 6:
+      case Ml_parser.token.tag_PRED:
         result = "PRED";
         break;
-      case 7:
+      case Ml_parser.token.tag_TRUE:
         result = "TRUE";
         break;
-      case 8:
+      case Ml_parser.token.tag_FALSE:
         result = "FALSE";
         break;
-      case 9:
+      case Ml_parser.token.tag_ADDOP:
         result = "ADDOP";
         break;
-      case 10:
+      case Ml_parser.token.tag_IF:
         result = "IF";
         break;
-      case 11:
+      case Ml_parser.token.tag_THEN:
         result = "THEN";
         break;
-      case 12:
+      case Ml_parser.token.tag_ELSE:
         result = "ELSE";
         break;
-      case 13:
+      case Ml_parser.token.tag_EQUAL:
         result = "EQUAL";
         break;
-      case 14:
+      case Ml_parser.token.tag_IN:
         result = "IN";
         break;
-      case 15:
+      case Ml_parser.token.tag_ARROW:
         result = "ARROW";
         break;
-      case 16:
+      case Ml_parser.token.tag_AT:
         result = "AT";
         break;
-      case 17:
+      case Ml_parser.token.tag_FUN:
         result = "FUN";
         break;
-      case 18:
+      case Ml_parser.token.tag_LET:
         result = "LET";
         break;
-      case 19:
+      case Ml_parser.token.tag_AND:
         result = "AND";
         break;
-      case 20:
+      case Ml_parser.token.tag_REC:
         result = "REC";
         break;
-      case 21:
+      case Ml_parser.token.tag_VDASH:
         result = "VDASH";
         break;
-      case 22:
+      case Ml_parser.token.tag_DOT:
         result = "DOT";
         break;
-      case 23:
+      case Ml_parser.token.tag_LP:
         result = "LP";
         break;
-      case 24:
+      case Ml_parser.token.tag_RP:
         result = "RP";
         break;
-      case 25:
+      case Ml_parser.token.tag_BADTOK:
         result = "BADTOK";
         break;
-      case 26:
+      case Ml_parser.token.tag_EOF:
         result = "EOF";
         break;
-      case 27:
+      case Ml_parser.token.tag_NUMBER:
         result = "NUMBER";
         break;
-      case 28:
+      case Ml_parser.token.tag_IDENT:
         result = "IDENT";
         break;
       default:
@@ -469,10 +469,10 @@ public static class Ml_parser
     {
       object result;
       switch (a.tag) {
-        case 27:
+        case Ml_parser.token.tag_NUMBER:
           result = ((Ml_parser.token._NUMBER)a)._NUMBER1;
           break;
-        case 28:
+        case Ml_parser.token.tag_IDENT:
           result = ((Ml_parser.token._IDENT)a)._IDENT1;
           break;
         default:
@@ -677,7 +677,7 @@ public static class Ml_parser
       ml_expr e = (ml_expr)parseState.GetInput(3);
       ml_expr e2 = (ml_expr)parseState.GetInput(5);
       ml_expr result;
-      if (e2.tag == 3) {
+      if (e2.tag == ml_expr.tag_Let) {
         ml_expr e3 = ((ml_expr._Let)e2)._Let2;
         List<Tuple<string, List<string>, ml_expr>> i2 = ((ml_expr._Let)e2)._Let1;
         result = new ml_expr._Let(new List<Tuple<string, List<string>, ml_expr>>._Cons(new Tuple<string, List<string>, ml_expr>(ListModule.hd<string>(i), ListModule.tl<string>(i), e), i2), e3);
@@ -1026,7 +1026,7 @@ public static class Ml_parser
     [DebuggerNonUserCode]
     public bool IsNONTERM__startterm_in_context ()
     {
-      return this.tag == 0;
+      return this.tag == Ml_parser.nonTerminalId.tag_NONTERM__startterm_in_context;
     }
 
     [DebuggerNonUserCode]
@@ -1048,7 +1048,7 @@ public static class Ml_parser
     [DebuggerNonUserCode]
     public bool IsNONTERM_term_in_context ()
     {
-      return this.tag == 1;
+      return this.tag == Ml_parser.nonTerminalId.tag_NONTERM_term_in_context;
     }
 
     [DebuggerNonUserCode]
@@ -1070,7 +1070,7 @@ public static class Ml_parser
     [DebuggerNonUserCode]
     public bool IsNONTERM_context ()
     {
-      return this.tag == 2;
+      return this.tag == Ml_parser.nonTerminalId.tag_NONTERM_context;
     }
 
     [DebuggerNonUserCode]
@@ -1092,7 +1092,7 @@ public static class Ml_parser
     [DebuggerNonUserCode]
     public bool IsNONTERM_typ ()
     {
-      return this.tag == 3;
+      return this.tag == Ml_parser.nonTerminalId.tag_NONTERM_typ;
     }
 
     [DebuggerNonUserCode]
@@ -1114,7 +1114,7 @@ public static class Ml_parser
     [DebuggerNonUserCode]
     public bool IsNONTERM_term ()
     {
-      return this.tag == 4;
+      return this.tag == Ml_parser.nonTerminalId.tag_NONTERM_term;
     }
 
     [DebuggerNonUserCode]
@@ -1136,7 +1136,7 @@ public static class Ml_parser
     [DebuggerNonUserCode]
     public bool IsNONTERM_expression ()
     {
-      return this.tag == 5;
+      return this.tag == Ml_parser.nonTerminalId.tag_NONTERM_expression;
     }
 
     [DebuggerNonUserCode]
@@ -1158,7 +1158,7 @@ public static class Ml_parser
     [DebuggerNonUserCode]
     public bool IsNONTERM_ifthenelse ()
     {
-      return this.tag == 6;
+      return this.tag == Ml_parser.nonTerminalId.tag_NONTERM_ifthenelse;
     }
 
     [DebuggerNonUserCode]
@@ -1180,7 +1180,7 @@ public static class Ml_parser
     [DebuggerNonUserCode]
     public bool IsNONTERM_condition ()
     {
-      return this.tag == 7;
+      return this.tag == Ml_parser.nonTerminalId.tag_NONTERM_condition;
     }
 
     [DebuggerNonUserCode]
@@ -1202,7 +1202,7 @@ public static class Ml_parser
     [DebuggerNonUserCode]
     public bool IsNONTERM_boolean ()
     {
-      return this.tag == 8;
+      return this.tag == Ml_parser.nonTerminalId.tag_NONTERM_boolean;
     }
 
     [DebuggerNonUserCode]
@@ -1224,7 +1224,7 @@ public static class Ml_parser
     [DebuggerNonUserCode]
     public bool IsNONTERM_integer ()
     {
-      return this.tag == 9;
+      return this.tag == Ml_parser.nonTerminalId.tag_NONTERM_integer;
     }
 
     [DebuggerNonUserCode]
@@ -1246,7 +1246,7 @@ public static class Ml_parser
     [DebuggerNonUserCode]
     public bool IsNONTERM_declaration ()
     {
-      return this.tag == 10;
+      return this.tag == Ml_parser.nonTerminalId.tag_NONTERM_declaration;
     }
 
     [DebuggerNonUserCode]
@@ -1268,7 +1268,7 @@ public static class Ml_parser
     [DebuggerNonUserCode]
     public bool IsNONTERM_decl_list_next ()
     {
-      return this.tag == 11;
+      return this.tag == Ml_parser.nonTerminalId.tag_NONTERM_decl_list_next;
     }
 
     [DebuggerNonUserCode]
@@ -1290,7 +1290,7 @@ public static class Ml_parser
     [DebuggerNonUserCode]
     public bool IsNONTERM_recdecl_list_next ()
     {
-      return this.tag == 12;
+      return this.tag == Ml_parser.nonTerminalId.tag_NONTERM_recdecl_list_next;
     }
 
     [DebuggerNonUserCode]
@@ -1312,7 +1312,7 @@ public static class Ml_parser
     [DebuggerNonUserCode]
     public bool IsNONTERM_application ()
     {
-      return this.tag == 13;
+      return this.tag == Ml_parser.nonTerminalId.tag_NONTERM_application;
     }
 
     [DebuggerNonUserCode]
@@ -1334,7 +1334,7 @@ public static class Ml_parser
     [DebuggerNonUserCode]
     public bool IsNONTERM_operand ()
     {
-      return this.tag == 14;
+      return this.tag == Ml_parser.nonTerminalId.tag_NONTERM_operand;
     }
 
     [DebuggerNonUserCode]
@@ -1356,7 +1356,7 @@ public static class Ml_parser
     [DebuggerNonUserCode]
     public bool IsNONTERM_operator ()
     {
-      return this.tag == 15;
+      return this.tag == Ml_parser.nonTerminalId.tag_NONTERM_operator;
     }
 
     [DebuggerNonUserCode]
@@ -1378,7 +1378,7 @@ public static class Ml_parser
     [DebuggerNonUserCode]
     public bool IsNONTERM_abstraction ()
     {
-      return this.tag == 16;
+      return this.tag == Ml_parser.nonTerminalId.tag_NONTERM_abstraction;
     }
 
     [DebuggerNonUserCode]
@@ -1400,7 +1400,7 @@ public static class Ml_parser
     [DebuggerNonUserCode]
     public bool IsNONTERM_ident_list ()
     {
-      return this.tag == 17;
+      return this.tag == Ml_parser.nonTerminalId.tag_NONTERM_ident_list;
     }
 
     [DebuggerNonUserCode]
@@ -1422,7 +1422,7 @@ public static class Ml_parser
     [DebuggerNonUserCode]
     public bool IsNONTERM_variable ()
     {
-      return this.tag == 18;
+      return this.tag == Ml_parser.nonTerminalId.tag_NONTERM_variable;
     }
 
     [DebuggerNonUserCode]
@@ -1641,7 +1641,7 @@ public static class Ml_parser
     [DebuggerNonUserCode]
     public bool IsTOKEN_ANYINT ()
     {
-      return this.tag == 0;
+      return this.tag == Ml_parser.tokenId.tag_TOKEN_ANYINT;
     }
 
     [DebuggerNonUserCode]
@@ -1663,7 +1663,7 @@ public static class Ml_parser
     [DebuggerNonUserCode]
     public bool IsTOKEN_COMMA ()
     {
-      return this.tag == 1;
+      return this.tag == Ml_parser.tokenId.tag_TOKEN_COMMA;
     }
 
     [DebuggerNonUserCode]
@@ -1685,7 +1685,7 @@ public static class Ml_parser
     [DebuggerNonUserCode]
     public bool IsTOKEN_SEMISEMI ()
     {
-      return this.tag == 2;
+      return this.tag == Ml_parser.tokenId.tag_TOKEN_SEMISEMI;
     }
 
     [DebuggerNonUserCode]
@@ -1707,7 +1707,7 @@ public static class Ml_parser
     [DebuggerNonUserCode]
     public bool IsTOKEN_COLON ()
     {
-      return this.tag == 3;
+      return this.tag == Ml_parser.tokenId.tag_TOKEN_COLON;
     }
 
     [DebuggerNonUserCode]
@@ -1729,7 +1729,7 @@ public static class Ml_parser
     [DebuggerNonUserCode]
     public bool IsTOKEN_SEMICOLON ()
     {
-      return this.tag == 4;
+      return this.tag == Ml_parser.tokenId.tag_TOKEN_SEMICOLON;
     }
 
     [DebuggerNonUserCode]
@@ -1751,7 +1751,7 @@ public static class Ml_parser
     [DebuggerNonUserCode]
     public bool IsTOKEN_SUCC ()
     {
-      return this.tag == 5;
+      return this.tag == Ml_parser.tokenId.tag_TOKEN_SUCC;
     }
 
     [DebuggerNonUserCode]
@@ -1773,7 +1773,7 @@ public static class Ml_parser
     [DebuggerNonUserCode]
     public bool IsTOKEN_PRED ()
     {
-      return this.tag == 6;
+      return this.tag == Ml_parser.tokenId.tag_TOKEN_PRED;
     }
 
     [DebuggerNonUserCode]
@@ -1795,7 +1795,7 @@ public static class Ml_parser
     [DebuggerNonUserCode]
     public bool IsTOKEN_TRUE ()
     {
-      return this.tag == 7;
+      return this.tag == Ml_parser.tokenId.tag_TOKEN_TRUE;
     }
 
     [DebuggerNonUserCode]
@@ -1817,7 +1817,7 @@ public static class Ml_parser
     [DebuggerNonUserCode]
     public bool IsTOKEN_FALSE ()
     {
-      return this.tag == 8;
+      return this.tag == Ml_parser.tokenId.tag_TOKEN_FALSE;
     }
 
     [DebuggerNonUserCode]
@@ -1839,7 +1839,7 @@ public static class Ml_parser
     [DebuggerNonUserCode]
     public bool IsTOKEN_ADDOP ()
     {
-      return this.tag == 9;
+      return this.tag == Ml_parser.tokenId.tag_TOKEN_ADDOP;
     }
 
     [DebuggerNonUserCode]
@@ -1861,7 +1861,7 @@ public static class Ml_parser
     [DebuggerNonUserCode]
     public bool IsTOKEN_IF ()
     {
-      return this.tag == 10;
+      return this.tag == Ml_parser.tokenId.tag_TOKEN_IF;
     }
 
     [DebuggerNonUserCode]
@@ -1883,7 +1883,7 @@ public static class Ml_parser
     [DebuggerNonUserCode]
     public bool IsTOKEN_THEN ()
     {
-      return this.tag == 11;
+      return this.tag == Ml_parser.tokenId.tag_TOKEN_THEN;
     }
 
     [DebuggerNonUserCode]
@@ -1905,7 +1905,7 @@ public static class Ml_parser
     [DebuggerNonUserCode]
     public bool IsTOKEN_ELSE ()
     {
-      return this.tag == 12;
+      return this.tag == Ml_parser.tokenId.tag_TOKEN_ELSE;
     }
 
     [DebuggerNonUserCode]
@@ -1927,7 +1927,7 @@ public static class Ml_parser
     [DebuggerNonUserCode]
     public bool IsTOKEN_EQUAL ()
     {
-      return this.tag == 13;
+      return this.tag == Ml_parser.tokenId.tag_TOKEN_EQUAL;
     }
 
     [DebuggerNonUserCode]
@@ -1949,7 +1949,7 @@ public static class Ml_parser
     [DebuggerNonUserCode]
     public bool IsTOKEN_IN ()
     {
-      return this.tag == 14;
+      return this.tag == Ml_parser.tokenId.tag_TOKEN_IN;
     }
 
     [DebuggerNonUserCode]
@@ -1971,7 +1971,7 @@ public static class Ml_parser
     [DebuggerNonUserCode]
     public bool IsTOKEN_ARROW ()
     {
-      return this.tag == 15;
+      return this.tag == Ml_parser.tokenId.tag_TOKEN_ARROW;
     }
 
     [DebuggerNonUserCode]
@@ -1993,7 +1993,7 @@ public static class Ml_parser
     [DebuggerNonUserCode]
     public bool IsTOKEN_AT ()
     {
-      return this.tag == 16;
+      return this.tag == Ml_parser.tokenId.tag_TOKEN_AT;
     }
 
     [DebuggerNonUserCode]
@@ -2015,7 +2015,7 @@ public static class Ml_parser
     [DebuggerNonUserCode]
     public bool IsTOKEN_FUN ()
     {
-      return this.tag == 17;
+      return this.tag == Ml_parser.tokenId.tag_TOKEN_FUN;
     }
 
     [DebuggerNonUserCode]
@@ -2037,7 +2037,7 @@ public static class Ml_parser
     [DebuggerNonUserCode]
     public bool IsTOKEN_LET ()
     {
-      return this.tag == 18;
+      return this.tag == Ml_parser.tokenId.tag_TOKEN_LET;
     }
 
     [DebuggerNonUserCode]
@@ -2059,7 +2059,7 @@ public static class Ml_parser
     [DebuggerNonUserCode]
     public bool IsTOKEN_AND ()
     {
-      return this.tag == 19;
+      return this.tag == Ml_parser.tokenId.tag_TOKEN_AND;
     }
 
     [DebuggerNonUserCode]
@@ -2081,7 +2081,7 @@ public static class Ml_parser
     [DebuggerNonUserCode]
     public bool IsTOKEN_REC ()
     {
-      return this.tag == 20;
+      return this.tag == Ml_parser.tokenId.tag_TOKEN_REC;
     }
 
     [DebuggerNonUserCode]
@@ -2103,7 +2103,7 @@ public static class Ml_parser
     [DebuggerNonUserCode]
     public bool IsTOKEN_VDASH ()
     {
-      return this.tag == 21;
+      return this.tag == Ml_parser.tokenId.tag_TOKEN_VDASH;
     }
 
     [DebuggerNonUserCode]
@@ -2125,7 +2125,7 @@ public static class Ml_parser
     [DebuggerNonUserCode]
     public bool IsTOKEN_DOT ()
     {
-      return this.tag == 22;
+      return this.tag == Ml_parser.tokenId.tag_TOKEN_DOT;
     }
 
     [DebuggerNonUserCode]
@@ -2147,7 +2147,7 @@ public static class Ml_parser
     [DebuggerNonUserCode]
     public bool IsTOKEN_LP ()
     {
-      return this.tag == 23;
+      return this.tag == Ml_parser.tokenId.tag_TOKEN_LP;
     }
 
     [DebuggerNonUserCode]
@@ -2169,7 +2169,7 @@ public static class Ml_parser
     [DebuggerNonUserCode]
     public bool IsTOKEN_RP ()
     {
-      return this.tag == 24;
+      return this.tag == Ml_parser.tokenId.tag_TOKEN_RP;
     }
 
     [DebuggerNonUserCode]
@@ -2191,7 +2191,7 @@ public static class Ml_parser
     [DebuggerNonUserCode]
     public bool IsTOKEN_BADTOK ()
     {
-      return this.tag == 25;
+      return this.tag == Ml_parser.tokenId.tag_TOKEN_BADTOK;
     }
 
     [DebuggerNonUserCode]
@@ -2213,7 +2213,7 @@ public static class Ml_parser
     [DebuggerNonUserCode]
     public bool IsTOKEN_EOF ()
     {
-      return this.tag == 26;
+      return this.tag == Ml_parser.tokenId.tag_TOKEN_EOF;
     }
 
     [DebuggerNonUserCode]
@@ -2235,7 +2235,7 @@ public static class Ml_parser
     [DebuggerNonUserCode]
     public bool IsTOKEN_NUMBER ()
     {
-      return this.tag == 27;
+      return this.tag == Ml_parser.tokenId.tag_TOKEN_NUMBER;
     }
 
     [DebuggerNonUserCode]
@@ -2257,7 +2257,7 @@ public static class Ml_parser
     [DebuggerNonUserCode]
     public bool IsTOKEN_IDENT ()
     {
-      return this.tag == 28;
+      return this.tag == Ml_parser.tokenId.tag_TOKEN_IDENT;
     }
 
     [DebuggerNonUserCode]
@@ -2279,7 +2279,7 @@ public static class Ml_parser
     [DebuggerNonUserCode]
     public bool IsTOKEN_end_of_input ()
     {
-      return this.tag == 29;
+      return this.tag == Ml_parser.tokenId.tag_TOKEN_end_of_input;
     }
 
     [DebuggerNonUserCode]
@@ -2301,7 +2301,7 @@ public static class Ml_parser
     [DebuggerNonUserCode]
     public bool IsTOKEN_error ()
     {
-      return this.tag == 30;
+      return this.tag == Ml_parser.tokenId.tag_TOKEN_error;
     }
 
     [DebuggerNonUserCode]
@@ -2540,7 +2540,7 @@ public static class Ml_parser
     [DebuggerNonUserCode]
     public bool IsANYINT ()
     {
-      return this.tag == 0;
+      return this.tag == Ml_parser.token.tag_ANYINT;
     }
 
     [DebuggerNonUserCode]
@@ -2562,7 +2562,7 @@ public static class Ml_parser
     [DebuggerNonUserCode]
     public bool IsCOMMA ()
     {
-      return this.tag == 1;
+      return this.tag == Ml_parser.token.tag_COMMA;
     }
 
     [DebuggerNonUserCode]
@@ -2584,7 +2584,7 @@ public static class Ml_parser
     [DebuggerNonUserCode]
     public bool IsSEMISEMI ()
     {
-      return this.tag == 2;
+      return this.tag == Ml_parser.token.tag_SEMISEMI;
     }
 
     [DebuggerNonUserCode]
@@ -2606,7 +2606,7 @@ public static class Ml_parser
     [DebuggerNonUserCode]
     public bool IsCOLON ()
     {
-      return this.tag == 3;
+      return this.tag == Ml_parser.token.tag_COLON;
     }
 
     [DebuggerNonUserCode]
@@ -2628,7 +2628,7 @@ public static class Ml_parser
     [DebuggerNonUserCode]
     public bool IsSEMICOLON ()
     {
-      return this.tag == 4;
+      return this.tag == Ml_parser.token.tag_SEMICOLON;
     }
 
     [DebuggerNonUserCode]
@@ -2650,7 +2650,7 @@ public static class Ml_parser
     [DebuggerNonUserCode]
     public bool IsSUCC ()
     {
-      return this.tag == 5;
+      return this.tag == Ml_parser.token.tag_SUCC;
     }
 
     [DebuggerNonUserCode]
@@ -2672,7 +2672,7 @@ public static class Ml_parser
     [DebuggerNonUserCode]
     public bool IsPRED ()
     {
-      return this.tag == 6;
+      return this.tag == Ml_parser.token.tag_PRED;
     }
 
     [DebuggerNonUserCode]
@@ -2694,7 +2694,7 @@ public static class Ml_parser
     [DebuggerNonUserCode]
     public bool IsTRUE ()
     {
-      return this.tag == 7;
+      return this.tag == Ml_parser.token.tag_TRUE;
     }
 
     [DebuggerNonUserCode]
@@ -2716,7 +2716,7 @@ public static class Ml_parser
     [DebuggerNonUserCode]
     public bool IsFALSE ()
     {
-      return this.tag == 8;
+      return this.tag == Ml_parser.token.tag_FALSE;
     }
 
     [DebuggerNonUserCode]
@@ -2738,7 +2738,7 @@ public static class Ml_parser
     [DebuggerNonUserCode]
     public bool IsADDOP ()
     {
-      return this.tag == 9;
+      return this.tag == Ml_parser.token.tag_ADDOP;
     }
 
     [DebuggerNonUserCode]
@@ -2760,7 +2760,7 @@ public static class Ml_parser
     [DebuggerNonUserCode]
     public bool IsIF ()
     {
-      return this.tag == 10;
+      return this.tag == Ml_parser.token.tag_IF;
     }
 
     [DebuggerNonUserCode]
@@ -2782,7 +2782,7 @@ public static class Ml_parser
     [DebuggerNonUserCode]
     public bool IsTHEN ()
     {
-      return this.tag == 11;
+      return this.tag == Ml_parser.token.tag_THEN;
     }
 
     [DebuggerNonUserCode]
@@ -2804,7 +2804,7 @@ public static class Ml_parser
     [DebuggerNonUserCode]
     public bool IsELSE ()
     {
-      return this.tag == 12;
+      return this.tag == Ml_parser.token.tag_ELSE;
     }
 
     [DebuggerNonUserCode]
@@ -2826,7 +2826,7 @@ public static class Ml_parser
     [DebuggerNonUserCode]
     public bool IsEQUAL ()
     {
-      return this.tag == 13;
+      return this.tag == Ml_parser.token.tag_EQUAL;
     }
 
     [DebuggerNonUserCode]
@@ -2848,7 +2848,7 @@ public static class Ml_parser
     [DebuggerNonUserCode]
     public bool IsIN ()
     {
-      return this.tag == 14;
+      return this.tag == Ml_parser.token.tag_IN;
     }
 
     [DebuggerNonUserCode]
@@ -2870,7 +2870,7 @@ public static class Ml_parser
     [DebuggerNonUserCode]
     public bool IsARROW ()
     {
-      return this.tag == 15;
+      return this.tag == Ml_parser.token.tag_ARROW;
     }
 
     [DebuggerNonUserCode]
@@ -2892,7 +2892,7 @@ public static class Ml_parser
     [DebuggerNonUserCode]
     public bool IsAT ()
     {
-      return this.tag == 16;
+      return this.tag == Ml_parser.token.tag_AT;
     }
 
     [DebuggerNonUserCode]
@@ -2914,7 +2914,7 @@ public static class Ml_parser
     [DebuggerNonUserCode]
     public bool IsFUN ()
     {
-      return this.tag == 17;
+      return this.tag == Ml_parser.token.tag_FUN;
     }
 
     [DebuggerNonUserCode]
@@ -2936,7 +2936,7 @@ public static class Ml_parser
     [DebuggerNonUserCode]
     public bool IsLET ()
     {
-      return this.tag == 18;
+      return this.tag == Ml_parser.token.tag_LET;
     }
 
     [DebuggerNonUserCode]
@@ -2958,7 +2958,7 @@ public static class Ml_parser
     [DebuggerNonUserCode]
     public bool IsAND ()
     {
-      return this.tag == 19;
+      return this.tag == Ml_parser.token.tag_AND;
     }
 
     [DebuggerNonUserCode]
@@ -2980,7 +2980,7 @@ public static class Ml_parser
     [DebuggerNonUserCode]
     public bool IsREC ()
     {
-      return this.tag == 20;
+      return this.tag == Ml_parser.token.tag_REC;
     }
 
     [DebuggerNonUserCode]
@@ -3002,7 +3002,7 @@ public static class Ml_parser
     [DebuggerNonUserCode]
     public bool IsVDASH ()
     {
-      return this.tag == 21;
+      return this.tag == Ml_parser.token.tag_VDASH;
     }
 
     [DebuggerNonUserCode]
@@ -3024,7 +3024,7 @@ public static class Ml_parser
     [DebuggerNonUserCode]
     public bool IsDOT ()
     {
-      return this.tag == 22;
+      return this.tag == Ml_parser.token.tag_DOT;
     }
 
     [DebuggerNonUserCode]
@@ -3046,7 +3046,7 @@ public static class Ml_parser
     [DebuggerNonUserCode]
     public bool IsLP ()
     {
-      return this.tag == 23;
+      return this.tag == Ml_parser.token.tag_LP;
     }
 
     [DebuggerNonUserCode]
@@ -3068,7 +3068,7 @@ public static class Ml_parser
     [DebuggerNonUserCode]
     public bool IsRP ()
     {
-      return this.tag == 24;
+      return this.tag == Ml_parser.token.tag_RP;
     }
 
     [DebuggerNonUserCode]
@@ -3090,7 +3090,7 @@ public static class Ml_parser
     [DebuggerNonUserCode]
     public bool IsBADTOK ()
     {
-      return this.tag == 25;
+      return this.tag == Ml_parser.token.tag_BADTOK;
     }
 
     [DebuggerNonUserCode]
@@ -3112,7 +3112,7 @@ public static class Ml_parser
     [DebuggerNonUserCode]
     public bool IsEOF ()
     {
-      return this.tag == 26;
+      return this.tag == Ml_parser.token.tag_EOF;
     }
 
     [DebuggerNonUserCode]
@@ -3128,7 +3128,7 @@ public static class Ml_parser
     [DebuggerNonUserCode]
     public bool IsNUMBER ()
     {
-      return this.tag == 27;
+      return this.tag == Ml_parser.token.tag_NUMBER;
     }
 
     [DebuggerNonUserCode, CompilationMapping(SourceConstructFlags.Field, 27, 0)]
@@ -3150,7 +3150,7 @@ public static class Ml_parser
     [DebuggerNonUserCode]
     public bool IsIDENT ()
     {
-      return this.tag == 28;
+      return this.tag == Ml_parser.token.tag_IDENT;
     }
 
     [DebuggerNonUserCode, CompilationMapping(SourceConstructFlags.Field, 28, 0)]
@@ -3243,7 +3243,7 @@ public static class Ml_parser
           int num2 = obj.tag;
           if (num == num2) {
             switch (this.tag) {
-              case 27:
+              case Ml_parser.token.tag_NUMBER:
                 {
                   int thisNumber = ((Ml_parser.token._NUMBER)this)._NUMBER1;
                   int num3 = ((Ml_parser.token._NUMBER)obj)._NUMBER1;
@@ -3254,7 +3254,7 @@ public static class Ml_parser
                   result = ((thisNumber > num3) ? 1 : 0);
                   return result;
                 }
-              case 28:
+              case Ml_parser.token.tag_IDENT:
                 result = string.CompareOrdinal(((Ml_parser.token._IDENT)this)._IDENT1, ((Ml_parser.token._IDENT)obj)._IDENT1);
                 return result;
             }
@@ -3283,10 +3283,10 @@ public static class Ml_parser
           int num2 = obj.tag;
           if (num == num2) {
             switch (this.tag) {
-              case 27:
+              case Ml_parser.token.tag_NUMBER:
                 result2 = (((Ml_parser.token._NUMBER)this)._NUMBER1 == ((Ml_parser.token._NUMBER)obj)._NUMBER1);
                 break;
-              case 28:
+              case Ml_parser.token.tag_IDENT:
                 result2 = string.Equals(((Ml_parser.token._IDENT)this)._IDENT1, ((Ml_parser.token._IDENT)obj)._IDENT1);
                 break;
               default:
