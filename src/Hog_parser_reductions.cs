@@ -7,7 +7,7 @@ public static partial class Hog_parser
 {
     internal static FastFunc<IParseState, object>[] _fsyacc_reductions()
     {
-        return new FastFunc<IParseState, object>[]{new AcceptReduction(),new BuildSpecificationReduction(),new NullReduction(),new SectionPairReduction(),new MarkNameSectionReduction(),new MarkValidatorSectionReduction(),new MarkTerminalsSectionReduction(),new MarkNonterminalsSectionReduction(),new MarkRulesSectionReduction(),new EmptySectionReduction(),new SetParsedNameReduction(),new SectionUnitReduction(),new SetReverseDemirandaValidatorReduction(),new SetDemirandaValidatorReduction(),new SetUniversalValidatorReduction(),new SetParsedTerminalsReduction(),new EmptyTerminalListReduction(),new TerminalListConsReduction(),new GroupTypeReduction(),new TypeSelectReduction(),new ArrowTypeReduction(),new SetParsedNonterminalsReduction(),new SetParsedRulesReduction(),new EmptyRuleListReduction(),new RuleListConsReduction(),new RuleTupleReduction(),new EnclosedTermReduction(),new SingleTermReduction(),new ResolveIdentTermReduction(),new ApplicationPairReduction(),new ApplicationTermReduction(),new SecondTermReduction(),new ForwardTermReduction(),new EmptyStringListReduction(),new PrependStringReduction(),new StringReduction()};
+        return new FastFunc<IParseState, object>[]{new AcceptReduction(),new BuildSpecificationReduction(),new EmptySectionListReduction(),new SectionPairReduction(),new MarkNameSectionReduction(),new MarkValidatorSectionReduction(),new MarkTerminalsSectionReduction(),new MarkNonterminalsSectionReduction(),new MarkRulesSectionReduction(),new NameSectionReduction(),new SetParsedNameReduction(),new SectionUnitReduction(),new SetReverseDemirandaValidatorReduction(),new SetDemirandaValidatorReduction(),new SetUniversalValidatorReduction(),new SetParsedTerminalsReduction(),new EmptyTerminalListReduction(),new TerminalListConsReduction(),new GroundTypeReduction(),new ParenTypeReduction(),new ArrowTypeReduction(),new SetParsedNonterminalsReduction(),new SetParsedRulesReduction(),new EmptyRuleListReduction(),new RuleListConsReduction(),new RuleTupleReduction(),new TerminalNonterminalTermReduction(),new SingleTermReduction(),new ResolveIdentTermReduction(),new ApplicationPairReduction(),new ApplicationTermReduction(),new SecondTermReduction(),new ForwardTermReduction(),new EmptyStringListReduction(),new PrependStringReduction(),new StringReduction()};
     }
 
     internal static Tables<Hog_parser.token> tables()
@@ -188,7 +188,7 @@ public static partial class Hog_parser
     }
 
     [global::System.Serializable]
-    internal class EnclosedTermReduction : FastFunc<IParseState, object>
+    internal class TerminalNonterminalTermReduction : FastFunc<IParseState, object>
     {
         public override object Invoke(IParseState parseState)
         {
@@ -262,7 +262,7 @@ public static partial class Hog_parser
     }
 
     [global::System.Serializable]
-    internal class TypeSelectReduction : FastFunc<IParseState, object>
+    internal class ParenTypeReduction : FastFunc<IParseState, object>
     {
         public override object Invoke(IParseState parseState)
         {
@@ -271,7 +271,7 @@ public static partial class Hog_parser
     }
 
     [global::System.Serializable]
-    internal class GroupTypeReduction : FastFunc<IParseState, object>
+    internal class GroundTypeReduction : FastFunc<IParseState, object>
     {
         public override object Invoke(IParseState parseState)
         {
@@ -368,7 +368,7 @@ public static partial class Hog_parser
     }
 
     [global::System.Serializable]
-    internal class EmptySectionReduction : FastFunc<IParseState, object>
+    internal class NameSectionReduction : FastFunc<IParseState, object>
     {
         public override object Invoke(IParseState parseState)
         {
@@ -436,7 +436,7 @@ public static partial class Hog_parser
     }
 
     [global::System.Serializable]
-    internal class NullReduction : FastFunc<IParseState, object>
+    internal class EmptySectionListReduction : FastFunc<IParseState, object>
     {
         public override object Invoke(IParseState parseState)
         {

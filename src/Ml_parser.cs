@@ -410,33 +410,33 @@ public static class Ml_parser
       new Ml_parser.GroundTypeReducer(),
       new Ml_parser.PolyTypeParenReducer(),
       new Ml_parser.PolyTypeArrowReducer(),
-      new Ml_parser.ExprPassReducer6(),
-      new Ml_parser.ExprPassReducer5(),
-      new Ml_parser.ExprPassReducer4(),
-      new Ml_parser.ExprPassReducer3(),
-      new Ml_parser.ExprPassReducer2(),
-      new Ml_parser.ExprPassReducer1(),
+      new Ml_parser.TermExprReducer(),
+      new Ml_parser.IfThenElseExprReducer(),
+      new Ml_parser.DeclarationExprReducer(),
+      new Ml_parser.AbstractionExprReducer(),
+      new Ml_parser.ApplicationExprReducer(),
+      new Ml_parser.ConditionExprReducer(),
       new Ml_parser.BoolLiteralAltReducer(),
       new Ml_parser.IntLiteralAltReducer(),
-      new Ml_parser.ExprFirstParenReducer(),
+      new Ml_parser.VariableExprReducer(),
       new Ml_parser.IfReducer(),
       new Ml_parser.EqTestReducer(),
       new Ml_parser.TrueReducer(),
       new Ml_parser.FalseReducer(),
       new Ml_parser.IntPassReducer(),
       new Ml_parser.ExprSecondReducer(),
-      new Ml_parser.ExprFourthReducer(),
+      new Ml_parser.LetRecDeclarationReducer(),
       new Ml_parser.LetSingleReducer(),
       new Ml_parser.LetExtendReducer(),
       new Ml_parser.LetrecSingleReducer(),
       new Ml_parser.ApplPairReducer(),
       new Ml_parser.ApplReducer(),
-      new Ml_parser.ParenExprReducer(),
+      new Ml_parser.VariableOperandReducer(),
       new Ml_parser.BoolLiteralReducer(),
       new Ml_parser.IntLiteralReducer(),
       new Ml_parser.SuccReducer(),
       new Ml_parser.PredReducer(),
-      new Ml_parser.ExprThirdReducer(),
+      new Ml_parser.ParenthesizedExprReducer(),
       new Ml_parser.ExprOnlyReducer(),
       new Ml_parser.ExprFirstReducer(),
       new Ml_parser.FunChainReducer(),
@@ -579,7 +579,7 @@ public static class Ml_parser
   }
 
   [System.Serializable]
-  internal class ExprThirdReducer : FastFunc<IParseState, object>
+  internal class ParenthesizedExprReducer : FastFunc<IParseState, object>
   {
     public override object Invoke (IParseState parseState)
     {
@@ -626,7 +626,7 @@ public static class Ml_parser
   }
 
   [System.Serializable]
-  internal class ParenExprReducer : FastFunc<IParseState, object>
+  internal class VariableOperandReducer : FastFunc<IParseState, object>
   {
     public override object Invoke (IParseState parseState)
     {
@@ -695,14 +695,14 @@ public static class Ml_parser
     public override object Invoke (IParseState parseState)
     {
       List<string> i = (List<string>)parseState.GetInput(1);
-      ml_expr rpt = (ml_expr)parseState.GetInput(3);
+      ml_expr definition = (ml_expr)parseState.GetInput(3);
       ml_expr e = (ml_expr)parseState.GetInput(5);
-      return new ml_expr._Let(new List<Tuple<string, List<string>, ml_expr>>._Cons(new Tuple<string, List<string>, ml_expr>(ListModule.hd<string>(i), ListModule.tl<string>(i), rpt), List<Tuple<string, List<string>, ml_expr>>.get_uniq_Empty()), e);
+      return new ml_expr._Let(new List<Tuple<string, List<string>, ml_expr>>._Cons(new Tuple<string, List<string>, ml_expr>(ListModule.hd<string>(i), ListModule.tl<string>(i), definition), List<Tuple<string, List<string>, ml_expr>>.get_uniq_Empty()), e);
     }
   }
 
   [System.Serializable]
-  internal class ExprFourthReducer : FastFunc<IParseState, object>
+  internal class LetRecDeclarationReducer : FastFunc<IParseState, object>
   {
     public override object Invoke (IParseState parseState)
     {
@@ -770,7 +770,7 @@ public static class Ml_parser
   }
 
   [System.Serializable]
-  internal class ExprFirstParenReducer : FastFunc<IParseState, object>
+  internal class VariableExprReducer : FastFunc<IParseState, object>
   {
     public override object Invoke (IParseState parseState)
     {
@@ -799,7 +799,7 @@ public static class Ml_parser
   }
 
   [System.Serializable]
-  internal class ExprPassReducer1 : FastFunc<IParseState, object>
+  internal class ConditionExprReducer : FastFunc<IParseState, object>
   {
     public override object Invoke (IParseState parseState)
     {
@@ -808,7 +808,7 @@ public static class Ml_parser
   }
 
   [System.Serializable]
-  internal class ExprPassReducer2 : FastFunc<IParseState, object>
+  internal class ApplicationExprReducer : FastFunc<IParseState, object>
   {
     public override object Invoke (IParseState parseState)
     {
@@ -817,7 +817,7 @@ public static class Ml_parser
   }
 
   [System.Serializable]
-  internal class ExprPassReducer3 : FastFunc<IParseState, object>
+  internal class AbstractionExprReducer : FastFunc<IParseState, object>
   {
     public override object Invoke (IParseState parseState)
     {
@@ -826,7 +826,7 @@ public static class Ml_parser
   }
 
   [System.Serializable]
-  internal class ExprPassReducer4 : FastFunc<IParseState, object>
+  internal class DeclarationExprReducer : FastFunc<IParseState, object>
   {
     public override object Invoke (IParseState parseState)
     {
@@ -835,7 +835,7 @@ public static class Ml_parser
   }
 
   [System.Serializable]
-  internal class ExprPassReducer5 : FastFunc<IParseState, object>
+  internal class IfThenElseExprReducer : FastFunc<IParseState, object>
   {
     public override object Invoke (IParseState parseState)
     {
@@ -844,7 +844,7 @@ public static class Ml_parser
   }
 
   [System.Serializable]
-  internal class ExprPassReducer6 : FastFunc<IParseState, object>
+  internal class TermExprReducer : FastFunc<IParseState, object>
   {
     public override object Invoke (IParseState parseState)
     {
