@@ -58,7 +58,7 @@ public static partial class Hog_parser
     {
         public override object Invoke(IParseState parseState)
         {
-            return (string)parseState.GetInput(1);
+            return parseState.GetInput(1);
         }
     }
 
@@ -87,7 +87,7 @@ public static partial class Hog_parser
     {
         public override object Invoke(IParseState parseState)
         {
-            return (Hog.appterm)parseState.GetInput(1);
+            return parseState.GetInput(1);
         }
     }
 
@@ -96,7 +96,7 @@ public static partial class Hog_parser
     {
         public override object Invoke(IParseState parseState)
         {
-            return (Hog.appterm)parseState.GetInput(2);
+            return parseState.GetInput(2);
         }
     }
 
@@ -183,7 +183,7 @@ public static partial class Hog_parser
     {
         public override object Invoke(IParseState parseState)
         {
-            return (Hog.appterm)parseState.GetInput(1);
+            return parseState.GetInput(1);
         }
     }
 
@@ -192,7 +192,7 @@ public static partial class Hog_parser
     {
         public override object Invoke(IParseState parseState)
         {
-            return (Hog.appterm)parseState.GetInput(1);
+            return parseState.GetInput(1);
         }
     }
 
@@ -266,7 +266,7 @@ public static partial class Hog_parser
     {
         public override object Invoke(IParseState parseState)
         {
-            return (Type.typ)parseState.GetInput(2);
+            return parseState.GetInput(2);
         }
     }
 

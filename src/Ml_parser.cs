@@ -504,7 +504,6 @@ public static class Ml_parser
   {
     public override Unit Invoke (ParseErrorContext<Ml_parser.token> ctxt)
     {
-      string message = ctxt.Message;
       return null;
     }
   }
@@ -565,7 +564,7 @@ public static class Ml_parser
   {
     public override object Invoke (IParseState parseState)
     {
-      return (ml_expr)parseState.GetInput(1);
+      return parseState.GetInput(1);
     }
   }
 
@@ -574,7 +573,7 @@ public static class Ml_parser
   {
     public override object Invoke (IParseState parseState)
     {
-      return (ml_expr)parseState.GetInput(1);
+      return parseState.GetInput(1);
     }
   }
 
@@ -583,7 +582,7 @@ public static class Ml_parser
   {
     public override object Invoke (IParseState parseState)
     {
-      return (ml_expr)parseState.GetInput(2);
+      return parseState.GetInput(2);
     }
   }
 
@@ -630,7 +629,7 @@ public static class Ml_parser
   {
     public override object Invoke (IParseState parseState)
     {
-      return (ml_expr)parseState.GetInput(1);
+      return parseState.GetInput(1);
     }
   }
 
@@ -706,7 +705,7 @@ public static class Ml_parser
   {
     public override object Invoke (IParseState parseState)
     {
-      return (ml_expr)parseState.GetInput(3);
+      return parseState.GetInput(3);
     }
   }
 
@@ -715,7 +714,7 @@ public static class Ml_parser
   {
     public override object Invoke (IParseState parseState)
     {
-      return (ml_expr)parseState.GetInput(2);
+      return parseState.GetInput(2);
     }
   }
 
@@ -724,7 +723,7 @@ public static class Ml_parser
   {
     public override object Invoke (IParseState parseState)
     {
-      return (int)parseState.GetInput(1);
+      return parseState.GetInput(1);
     }
   }
 
@@ -774,7 +773,7 @@ public static class Ml_parser
   {
     public override object Invoke (IParseState parseState)
     {
-      return (ml_expr)parseState.GetInput(1);
+      return parseState.GetInput(1);
     }
   }
 
@@ -803,7 +802,7 @@ public static class Ml_parser
   {
     public override object Invoke (IParseState parseState)
     {
-      return (ml_expr)parseState.GetInput(1);
+      return parseState.GetInput(1);
     }
   }
 
@@ -812,7 +811,7 @@ public static class Ml_parser
   {
     public override object Invoke (IParseState parseState)
     {
-      return (ml_expr)parseState.GetInput(1);
+      return parseState.GetInput(1);
     }
   }
 
@@ -821,7 +820,7 @@ public static class Ml_parser
   {
     public override object Invoke (IParseState parseState)
     {
-      return (ml_expr)parseState.GetInput(1);
+      return parseState.GetInput(1);
     }
   }
 
@@ -830,7 +829,7 @@ public static class Ml_parser
   {
     public override object Invoke (IParseState parseState)
     {
-      return (ml_expr)parseState.GetInput(1);
+      return parseState.GetInput(1);
     }
   }
 
@@ -839,7 +838,7 @@ public static class Ml_parser
   {
     public override object Invoke (IParseState parseState)
     {
-      return (ml_expr)parseState.GetInput(1);
+      return parseState.GetInput(1);
     }
   }
 
@@ -848,7 +847,7 @@ public static class Ml_parser
   {
     public override object Invoke (IParseState parseState)
     {
-      return (ml_expr)parseState.GetInput(1);
+      return parseState.GetInput(1);
     }
   }
 
@@ -868,7 +867,7 @@ public static class Ml_parser
   {
     public override object Invoke (IParseState parseState)
     {
-      return (poltyp)parseState.GetInput(2);
+      return parseState.GetInput(2);
     }
   }
 

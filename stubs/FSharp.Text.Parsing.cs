@@ -18,12 +18,6 @@ namespace Microsoft.FSharp.Text.Parsing
     [Serializable]
     public class ParseErrorContext<T>
     {
-        public readonly string Message;
-
-        public ParseErrorContext(string message)
-        {
-            this.Message = message;
-        }
     }
 
     // Thrown by the start production's reduction, carrying the parse's result.
@@ -140,7 +134,7 @@ namespace Microsoft.FSharp.Text.Parsing
                 }
                 else
                 {
-                    parseError.Invoke(new ParseErrorContext<T>("syntax error"));
+                    parseError.Invoke(new ParseErrorContext<T>());
                     throw new FailureException("parse error");
                 }
             }
