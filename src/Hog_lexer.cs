@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using System.Text;
 
-#nullable disable
-
 // The lexer of .hog specifications, on the fslex tables in App.Formatting.HogLexerData.
 public static class Hog_lexer
 {

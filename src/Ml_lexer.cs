@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Text;
 
-#nullable disable
-
 public static class Ml_lexer
 {
     public static Microsoft.FSharp.Collections.HashMultiMap<string, Ml_parser.token> kwtable
