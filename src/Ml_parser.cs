@@ -513,8 +513,8 @@ public static class Ml_parser
   {
     public override object Invoke (IParseState parseState)
     {
-      string item = (string)parseState.GetInput(1);
-      return new ml_expr._MlVar(item);
+      string name = (string)parseState.GetInput(1);
+      return new ml_expr._MlVar(name);
     }
   }
 
@@ -523,9 +523,9 @@ public static class Ml_parser
   {
     public override object Invoke (IParseState parseState)
     {
-      string item = (string)parseState.GetInput(1);
-      List<string> i = (List<string>)parseState.GetInput(2);
-      return new List<string>._Cons(item, i);
+      string head = (string)parseState.GetInput(1);
+      List<string> tail = (List<string>)parseState.GetInput(2);
+      return new List<string>._Cons(head, tail);
     }
   }
 
@@ -534,8 +534,8 @@ public static class Ml_parser
   {
     public override object Invoke (IParseState parseState)
     {
-      string item = (string)parseState.GetInput(1);
-      return new List<string>._Cons(item, List<string>.get_uniq_Empty());
+      string name = (string)parseState.GetInput(1);
+      return new List<string>._Cons(name, List<string>.get_uniq_Empty());
     }
   }
 
@@ -544,9 +544,9 @@ public static class Ml_parser
   {
     public override object Invoke (IParseState parseState)
     {
-      List<string> i = (List<string>)parseState.GetInput(2);
+      List<string> parameters = (List<string>)parseState.GetInput(2);
       ml_expr body = (ml_expr)parseState.GetInput(4);
-      return ListModule.fold_right<string, ml_expr>(new Ml_parser.FunBuilder(), i, body);
+      return ListModule.fold_right<string, ml_expr>(new Ml_parser.FunBuilder(), parameters, body);
     }
   }
 
@@ -609,8 +609,8 @@ public static class Ml_parser
   {
     public override object Invoke (IParseState parseState)
     {
-      int i = (int)parseState.GetInput(1);
-      return new ml_expr._MlInt(i);
+      int number = (int)parseState.GetInput(1);
+      return new ml_expr._MlInt(number);
     }
   }
 
@@ -638,9 +638,9 @@ public static class Ml_parser
   {
     public override object Invoke (IParseState parseState)
     {
-      ml_expr e = (ml_expr)parseState.GetInput(1);
-      ml_expr e2 = (ml_expr)parseState.GetInput(3);
-      return new ml_expr._MlAppl(e, e2);
+      ml_expr function = (ml_expr)parseState.GetInput(1);
+      ml_expr argument = (ml_expr)parseState.GetInput(3);
+      return new ml_expr._MlAppl(function, argument);
     }
   }
 
@@ -649,9 +649,9 @@ public static class Ml_parser
   {
     public override object Invoke (IParseState parseState)
     {
-      ml_expr e = (ml_expr)parseState.GetInput(1);
-      ml_expr e2 = (ml_expr)parseState.GetInput(2);
-      return new ml_expr._MlAppl(e, e2);
+      ml_expr function = (ml_expr)parseState.GetInput(1);
+      ml_expr argument = (ml_expr)parseState.GetInput(2);
+      return new ml_expr._MlAppl(function, argument);
     }
   }
 
@@ -660,10 +660,10 @@ public static class Ml_parser
   {
     public override object Invoke (IParseState parseState)
     {
-      List<string> i = (List<string>)parseState.GetInput(1);
+      List<string> names = (List<string>)parseState.GetInput(1);
       ml_expr fixpoint_body = (ml_expr)parseState.GetInput(3);
-      ml_expr e = (ml_expr)parseState.GetInput(5);
-      return new ml_expr._Letrec(new List<Tuple<string, List<string>, ml_expr>>._Cons(new Tuple<string, List<string>, ml_expr>(ListModule.hd<string>(i), ListModule.tl<string>(i), fixpoint_body), List<Tuple<string, List<string>, ml_expr>>.get_uniq_Empty()), e);
+      ml_expr body = (ml_expr)parseState.GetInput(5);
+      return new ml_expr._Letrec(new List<Tuple<string, List<string>, ml_expr>>._Cons(new Tuple<string, List<string>, ml_expr>(ListModule.hd<string>(names), ListModule.tl<string>(names), fixpoint_body), List<Tuple<string, List<string>, ml_expr>>.get_uniq_Empty()), body);
     }
   }
 
@@ -672,14 +672,14 @@ public static class Ml_parser
   {
     public override object Invoke (IParseState parseState)
     {
-      List<string> i = (List<string>)parseState.GetInput(1);
-      ml_expr e = (ml_expr)parseState.GetInput(3);
-      ml_expr e2 = (ml_expr)parseState.GetInput(5);
+      List<string> names = (List<string>)parseState.GetInput(1);
+      ml_expr definition = (ml_expr)parseState.GetInput(3);
+      ml_expr rest = (ml_expr)parseState.GetInput(5);
       ml_expr result;
-      if (e2.tag == ml_expr.tag_Let) {
-        ml_expr e3 = ((ml_expr._Let)e2)._Let2;
-        List<Tuple<string, List<string>, ml_expr>> i2 = ((ml_expr._Let)e2)._Let1;
-        result = new ml_expr._Let(new List<Tuple<string, List<string>, ml_expr>>._Cons(new Tuple<string, List<string>, ml_expr>(ListModule.hd<string>(i), ListModule.tl<string>(i), e), i2), e3);
+      if (rest.tag == ml_expr.tag_Let) {
+        ml_expr body = ((ml_expr._Let)rest)._Let2;
+        List<Tuple<string, List<string>, ml_expr>> bindings = ((ml_expr._Let)rest)._Let1;
+        result = new ml_expr._Let(new List<Tuple<string, List<string>, ml_expr>>._Cons(new Tuple<string, List<string>, ml_expr>(ListModule.hd<string>(names), ListModule.tl<string>(names), definition), bindings), body);
       }
       else {
         throw new FailureException("bug in parser!");
@@ -693,10 +693,10 @@ public static class Ml_parser
   {
     public override object Invoke (IParseState parseState)
     {
-      List<string> i = (List<string>)parseState.GetInput(1);
+      List<string> names = (List<string>)parseState.GetInput(1);
       ml_expr definition = (ml_expr)parseState.GetInput(3);
-      ml_expr e = (ml_expr)parseState.GetInput(5);
-      return new ml_expr._Let(new List<Tuple<string, List<string>, ml_expr>>._Cons(new Tuple<string, List<string>, ml_expr>(ListModule.hd<string>(i), ListModule.tl<string>(i), definition), List<Tuple<string, List<string>, ml_expr>>.get_uniq_Empty()), e);
+      ml_expr body = (ml_expr)parseState.GetInput(5);
+      return new ml_expr._Let(new List<Tuple<string, List<string>, ml_expr>>._Cons(new Tuple<string, List<string>, ml_expr>(ListModule.hd<string>(names), ListModule.tl<string>(names), definition), List<Tuple<string, List<string>, ml_expr>>.get_uniq_Empty()), body);
     }
   }
 
@@ -761,10 +761,10 @@ public static class Ml_parser
   {
     public override object Invoke (IParseState parseState)
     {
-      ml_expr e = (ml_expr)parseState.GetInput(2);
-      ml_expr e2 = (ml_expr)parseState.GetInput(4);
-      ml_expr e3 = (ml_expr)parseState.GetInput(6);
-      return new ml_expr._If(e, e2, e3);
+      ml_expr condition = (ml_expr)parseState.GetInput(2);
+      ml_expr thenBranch = (ml_expr)parseState.GetInput(4);
+      ml_expr elseBranch = (ml_expr)parseState.GetInput(6);
+      return new ml_expr._If(condition, thenBranch, elseBranch);
     }
   }
 
@@ -782,8 +782,8 @@ public static class Ml_parser
   {
     public override object Invoke (IParseState parseState)
     {
-      int i = (int)parseState.GetInput(1);
-      return new ml_expr._MlInt(i);
+      int number = (int)parseState.GetInput(1);
+      return new ml_expr._MlInt(number);
     }
   }
 
@@ -856,9 +856,9 @@ public static class Ml_parser
   {
     public override object Invoke (IParseState parseState)
     {
-      poltyp fst = (poltyp)parseState.GetInput(1);
-      poltyp snd = (poltyp)parseState.GetInput(3);
-      return new poltyp._PTypAr(fst, snd);
+      poltyp argumentType = (poltyp)parseState.GetInput(1);
+      poltyp resultType = (poltyp)parseState.GetInput(3);
+      return new poltyp._PTypAr(argumentType, resultType);
     }
   }
 
@@ -876,9 +876,9 @@ public static class Ml_parser
   {
     public override object Invoke (IParseState parseState)
     {
-      string str = (string)parseState.GetInput(1);
+      string name = (string)parseState.GetInput(1);
       poltyp result;
-      if (string.Equals(str, "o")) {
+      if (string.Equals(name, "o")) {
         result = poltyp.PTypGr;
       }
       else {
@@ -893,10 +893,10 @@ public static class Ml_parser
   {
     public override object Invoke (IParseState parseState)
     {
-      string item = (string)parseState.GetInput(1);
-      poltyp item2 = (poltyp)parseState.GetInput(3);
-      List<Tuple<string, poltyp>> i = (List<Tuple<string, poltyp>>)parseState.GetInput(5);
-      return new List<Tuple<string, poltyp>>._Cons(new Tuple<string, poltyp>(item, item2), i);
+      string name = (string)parseState.GetInput(1);
+      poltyp type = (poltyp)parseState.GetInput(3);
+      List<Tuple<string, poltyp>> rest = (List<Tuple<string, poltyp>>)parseState.GetInput(5);
+      return new List<Tuple<string, poltyp>>._Cons(new Tuple<string, poltyp>(name, type), rest);
     }
   }
 
@@ -905,9 +905,9 @@ public static class Ml_parser
   {
     public override object Invoke (IParseState parseState)
     {
-      string item = (string)parseState.GetInput(1);
-      poltyp item2 = (poltyp)parseState.GetInput(3);
-      return new List<Tuple<string, poltyp>>._Cons(new Tuple<string, poltyp>(item, item2), List<Tuple<string, poltyp>>.get_uniq_Empty());
+      string name = (string)parseState.GetInput(1);
+      poltyp type = (poltyp)parseState.GetInput(3);
+      return new List<Tuple<string, poltyp>>._Cons(new Tuple<string, poltyp>(name, type), List<Tuple<string, poltyp>>.get_uniq_Empty());
     }
   }
 
@@ -925,9 +925,9 @@ public static class Ml_parser
   {
     public override object Invoke (IParseState parseState)
     {
-      List<Tuple<string, poltyp>> item = (List<Tuple<string, poltyp>>)parseState.GetInput(1);
-      ml_expr item2 = (ml_expr)parseState.GetInput(3);
-      return new Tuple<List<Tuple<string, poltyp>>, ml_expr>(item, item2);
+      List<Tuple<string, poltyp>> context = (List<Tuple<string, poltyp>>)parseState.GetInput(1);
+      ml_expr term = (ml_expr)parseState.GetInput(3);
+      return new Tuple<List<Tuple<string, poltyp>>, ml_expr>(context, term);
     }
   }
 
