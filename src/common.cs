@@ -37,7 +37,7 @@ public static class Common {
     public static int array_find_index<T> (FastFunc<T, bool> f, T[] a) {
         try {
             return FindIndexFrom<T> (f, a, 0);
-        } catch (Exception) {
+        } catch (IndexOutOfRangeException) {
             throw Microsoft.FSharp.Compatibility.OCaml.Pervasives.Not_found<object> ();
         }
     }

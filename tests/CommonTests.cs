@@ -43,5 +43,7 @@ public class CommonTests
     public void Array_find_index_throws_not_found_when_nothing_matches()
     {
         Assert.Throws<KeyNotFoundException>(() => Common.array_find_index<int>(new Fn<int, bool>(x => x > 100), new[] { 1, 2, 3 }));
+        // An error raised by the predicate itself reaches the caller as it is.
+        Assert.Throws<System.InvalidOperationException>(() => Common.array_find_index<int>(new Fn<int, bool>(x => { if (x == 2) throw new System.InvalidOperationException(); return false; }), new[] { 1, 2, 3 }));
     }
 }
